@@ -73,6 +73,88 @@ namespace WelvaRix
     }
     #endregion
     
+    #region _DWelnezaEvents_Event
+    
+    /// <summary>
+    /// The events of _DWelnezaEvents; the runtime creates _DWelnezaEvents_EventProvider for a COM object.
+    /// </summary>
+    [ComEventInterface(typeof(_DWelnezaEvents), typeof(_DWelnezaEvents_EventProvider))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
+    public interface _DWelnezaEvents_Event
+    {
+        
+        /// <summary>
+        ///ReadyStateChange
+        ///</summary>
+        event _DWelnezaEvents_ReadyStateChangeEventHandler ReadyStateChange;
+        
+        /// <summary>
+        ///AdsReady
+        ///</summary>
+        event _DWelnezaEvents_AdsReadyEventHandler AdsReady;
+    }
+    #endregion
+    
+    #region Welneza
+    
+    /// <summary>
+    /// The coclass interface of the Welneza control.
+    /// </summary>
+    [ComImport]
+    [Guid("25C1F477-FEA6-4626-BCA4-D1FBC244E3FB")]
+    [CoClass(typeof(WelnezaClass))]
+    public interface Welneza : _DWelneza, _DWelnezaEvents_Event
+    {
+    }
+    #endregion
+    
+    #region _DWelnezaEvents_EventProvider
+    
+    internal sealed partial class _DWelnezaEvents_EventProvider
+    {
+        event _DWelnezaEvents_ReadyStateChangeEventHandler _DWelnezaEvents_Event.ReadyStateChange
+        {
+            add { add_ReadyStateChange(value); }
+            remove { remove_ReadyStateChange(value); }
+        }
+        
+        event _DWelnezaEvents_AdsReadyEventHandler _DWelnezaEvents_Event.AdsReady
+        {
+            add { add_AdsReady(value); }
+            remove { remove_AdsReady(value); }
+        }
+        
+        /// <summary>
+        /// Unadvises every sink still listed and releases the connection point; lets no exception out.
+        /// </summary>
+        public void Finalize()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (_DWelnezaEvents_SinkHelper oSink in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
+                    }
+                    m_aEventSinkHelpers = null;
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (Exception)
+            {
+            }
+            finally
+            {
+                m_ConnectionPoint = null;
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+    }
+    #endregion
+    
     #region _DWelnezaEvents_SinkHelper
     
     /// <summary>
@@ -187,6 +269,16 @@ namespace WelvaRix
         [DispId(9)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void ProccessAdsReady(ushort browser, [MarshalAs(UnmanagedType.BStr)] string title, [MarshalAs(UnmanagedType.BStr)] string description, [MarshalAs(UnmanagedType.BStr)] string redirect, [MarshalAs(UnmanagedType.BStr)] string type);
+        
+        /// <summary>
+        ///The event ReadyStateChange.
+        ///</summary>
+        public virtual extern event _DWelnezaEvents_ReadyStateChangeEventHandler ReadyStateChange;
+        
+        /// <summary>
+        ///The event AdsReady.
+        ///</summary>
+        public virtual extern event _DWelnezaEvents_AdsReadyEventHandler AdsReady;
     }
     #pragma warning restore 1591
     #endregion

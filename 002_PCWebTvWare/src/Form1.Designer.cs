@@ -17,6 +17,7 @@ namespace PCWebTvWare
         private PureComponents.EntrySet.Lists.TreeView TreeView4;
         private PureComponents.EntrySet.Lists.TreeView treeView3;
         private System.Windows.Forms.WebBrowser webBrowser1;
+        private System.Windows.Forms.Timer adreloadtimer;
 
         protected override void Dispose(bool disposing)
         {
@@ -29,6 +30,7 @@ namespace PCWebTvWare
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             PureComponents.EntrySet.Controls.LabelStyle label1Style = new PureComponents.EntrySet.Controls.LabelStyle();
             PureComponents.EntrySet.Controls.LabelStyle label2Style = new PureComponents.EntrySet.Controls.LabelStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
@@ -95,6 +97,7 @@ namespace PCWebTvWare
             this.treeView2 = new PureComponents.EntrySet.Lists.TreeView();
             this.treeView3 = new PureComponents.EntrySet.Lists.TreeView();
             this.webBrowser1 = new System.Windows.Forms.WebBrowser();
+            this.adreloadtimer = new System.Windows.Forms.Timer(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.label1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.label2)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.axWindowsMediaPlayer1)).BeginInit();
@@ -441,6 +444,12 @@ namespace PCWebTvWare
             this.webBrowser1.Size = new System.Drawing.Size(648, 86);
             this.webBrowser1.TabIndex = 5;
             this.webBrowser1.Url = new System.Uri("http://adserver.example", System.UriKind.Absolute);
+            // 
+            // adreloadtimer
+            // 
+            this.adreloadtimer.Enabled = true;
+            this.adreloadtimer.Interval = 60000;
+            this.adreloadtimer.Tick += new System.EventHandler(this.adreloadtimer_Tick);
             // 
             // Form1
             // 
