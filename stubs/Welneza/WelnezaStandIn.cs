@@ -12,13 +12,8 @@ namespace WelvaRix.StandIn
 {
     public sealed class WelnezaStandIn : Welneza, IConnectionPointContainer, IDisposable
     {
-        private readonly EventsConnectionPoint connectionPoint;
+        private readonly EventsConnectionPoint connectionPoint = new EventsConnectionPoint();
         private _DWelnezaEvents_Event eventProvider;
-
-        public WelnezaStandIn()
-        {
-            connectionPoint = new EventsConnectionPoint(this);
-        }
 
         public string AdsType { get; private set; }
 
@@ -79,14 +74,8 @@ namespace WelvaRix.StandIn
 
         private sealed class EventsConnectionPoint : IConnectionPoint
         {
-            private readonly IConnectionPointContainer container;
             private readonly Dictionary<int, _DWelnezaEvents> sinks = new Dictionary<int, _DWelnezaEvents>();
             private int lastCookie;
-
-            public EventsConnectionPoint(IConnectionPointContainer container)
-            {
-                this.container = container;
-            }
 
             public List<_DWelnezaEvents> Sinks()
             {
@@ -106,12 +95,12 @@ namespace WelvaRix.StandIn
 
             public void GetConnectionInterface(out Guid pIID)
             {
-                pIID = typeof(_DWelnezaEvents).GUID;
+                throw new NotSupportedException();
             }
 
             public void GetConnectionPointContainer(out IConnectionPointContainer ppCPC)
             {
-                ppCPC = container;
+                throw new NotSupportedException();
             }
 
             public void EnumConnections(out IEnumConnections ppEnum)
