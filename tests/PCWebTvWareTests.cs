@@ -90,9 +90,12 @@ public class PCWebTvWareTests : IDisposable
     [Fact]
     public void TheStationFileRules()
     {
-        File.WriteAllText("data.dat", "A=b=c\n\nLost=http://tv.example/lost\n");
-        Assert.Equal("", form.ReadLine("data.dat", 4));
+        File.WriteAllText("data.dat", "Heading\nA=b=c\n\nLost=http://tv.example/lost\n");
+        Assert.Equal("", form.ReadLine("data.dat", 5));
         Assert.Equal(new[] { "A^b=c" }, form.gettvsenderliste());
+        File.WriteAllText("rdata.dat", "Heading\nPop=http://radio.example/pop\n");
+        form.getradiosenderliste();
+        Assert.Equal("Pop^http://radio.example/pop", form.radiosenderlst.Last());
         File.Delete("data.dat");
         Assert.Empty(form.gettvsenderliste());
     }

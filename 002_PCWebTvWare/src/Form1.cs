@@ -73,8 +73,9 @@ namespace PCWebTvWare
                 // loaded. ReadLine reopens the file for each line.
                 if (sRet == "") { break; }
                 currint++;
-                // Each line must contain '='. The name is the text before the first '=' and the
+                // A line without '=' is skipped. The name is the text before the first '=' and the
                 // address is the rest, so "A=b=c" gives "A" and "b=c".
+                if (sRet.IndexOf("=") < 0) { continue; }
                 Compare = sRet.Substring(0, sRet.IndexOf("="));
                 CompareURI = sRet.Substring(sRet.IndexOf("=") + 1, (sRet.Length - sRet.IndexOf("=") - 1));
                 // Entries are stored as name^address and split on '^' later, so a name holding '^'
@@ -96,6 +97,7 @@ namespace PCWebTvWare
                 string sRet = ReadLine("rdata.dat", currint);
                 if (sRet == "") { return; }
                 currint++;
+                if (sRet.IndexOf("=") < 0) { continue; }
                 Compare = sRet.Substring(0, sRet.IndexOf("="));
                 CompareURI = sRet.Substring(sRet.IndexOf("=") + 1, (sRet.Length - sRet.IndexOf("=") - 1));
                 radiosenderlst.Add(Compare + "^" + CompareURI);
