@@ -40,7 +40,7 @@ namespace PCWebTvWare
         {
             /// Returns line n..
             string lStr = "";
-            float iCurrLine = 0;
+            int iCurrLine = 0;
             if (System.IO.File.Exists(sFilename))
             {
                 System.IO.StreamReader sr = new System.IO.StreamReader(sFilename, System.Text.Encoding.Default);
