@@ -134,7 +134,7 @@ namespace WelvaRix
 			System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
 			Guid the_guid = new Guid("2D9B8D4C-915E-4835-A45B-7C7AD810238D");
 			m_ConnectionPointContainer.FindConnectionPoint(ref the_guid, out pCP);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+			m_ConnectionPoint = pCP;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 
